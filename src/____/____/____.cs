@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 public class 持久数据 {
     uint Max对象编号;
+    Dictionary<uint, uint> 对象类型 = new Dictionary<uint, uint>();
 
     public 持久数据() {
         
@@ -15,11 +16,11 @@ public class 持久数据 {
     }
 
     void 存对象类型(uint 对象号, uint 类型号) {
-
+        对象类型[对象号] = 类型号;
     }
 
     uint 取对象类型(uint 对象号) {
-        return 0;
+        return 对象类型[对象号];
     }
 
     /// <summary>
