@@ -22,54 +22,54 @@ public class 时间段 {
         return From时间段枚举(Now, 时间段, 第几);
     }
     public static 时间段 From时间段枚举(DateTime Now, 时间段.时间段枚举 时间段, int 第几) {
-        var 时间段1 = new 时间段();
+        var 结果 = new 时间段();
         if (时间段 == 时间段枚举.全部) {
-            时间段1.Min = DateTime.MinValue;
-            时间段1.Max = DateTime.MaxValue;
+            结果.Min = DateTime.MinValue;
+            结果.Max = DateTime.MaxValue;
         } else {
             var Today = Now.Date;
             switch (时间段) {
                 case 时间段枚举.今天:
-                    时间段1.Min = Today.AddDays(第几);
-                    时间段1.Max = 时间段1.Min.AddDays(1);
+                    结果.Min = Today.AddDays(第几);
+                    结果.Max = 结果.Min.AddDays(1);
                     break;
                 case 时间段枚举.昨天:
-                    时间段1.Min = Today.AddDays(第几 - 1);
-                    时间段1.Max = 时间段1.Min.AddDays(1);
+                    结果.Min = Today.AddDays(第几 - 1);
+                    结果.Max = 结果.Min.AddDays(1);
                     break;
                 case 时间段枚举.近日:
-                    时间段1.Min = Now.AddDays(第几 - 1);
-                    时间段1.Max = 时间段1.Min.AddDays(1);
+                    结果.Min = Now.AddDays(第几 - 1);
+                    结果.Max = 结果.Min.AddDays(1);
                     break;
                 case 时间段枚举.本周:
                     var mon = Today.AddDays(-(((int)Today.DayOfWeek + 6) % 7));
-                    时间段1.Min = mon.AddDays(第几 * 7);
-                    时间段1.Max = 时间段1.Min.AddDays(7);
+                    结果.Min = mon.AddDays(第几 * 7);
+                    结果.Max = 结果.Min.AddDays(7);
                     break;
                 case 时间段枚举.近一周:
-                    时间段1.Min = Today.AddDays(第几 * 7 - 6);
-                    时间段1.Max = 时间段1.Min.AddDays(7);
+                    结果.Min = Today.AddDays(第几 * 7 - 6);
+                    结果.Max = 结果.Min.AddDays(7);
                     break;
                 case 时间段枚举.本月:
                 case 时间段枚举.本季:
                 case 时间段枚举.本年:
                     var Mon1st = Today.AddDays(1 - Today.Day);
                     if (时间段 == 时间段枚举.本月) {
-                        时间段1.Min = Mon1st.AddMonths(第几);
-                        时间段1.Max = 时间段1.Min.AddMonths(1);
+                        结果.Min = Mon1st.AddMonths(第几);
+                        结果.Max = 结果.Min.AddMonths(1);
                     } else if (时间段 == 时间段枚举.本季) {
                         var Mon0 = Mon1st.AddMonths(-((Today.Month - 1) % 3));
-                        时间段1.Min = Mon0.AddMonths(第几 * 3);
-                        时间段1.Max = 时间段1.Min.AddMonths(3);
+                        结果.Min = Mon0.AddMonths(第几 * 3);
+                        结果.Max = 结果.Min.AddMonths(3);
                     } else if (时间段 == 时间段枚举.本年) {
                         var Mon0 = Mon1st.AddMonths(1 - Mon1st.Month);
-                        时间段1.Min = Mon0.AddYears(第几);
-                        时间段1.Max = 时间段1.Min.AddYears(1);
+                        结果.Min = Mon0.AddYears(第几);
+                        结果.Max = 结果.Min.AddYears(1);
                     }
                     break;
                 default: break;
             };
         }
-        return 时间段1;
+        return 结果;
     }
 }
