@@ -42,8 +42,8 @@ public class 时间段 {
                     结果.Max = 结果.Min.AddDays(1);
                     break;
                 case 时间段枚举.本周:
-                    var mon = Today.AddDays(-(((int)Today.DayOfWeek + 6) % 7));
-                    结果.Min = mon.AddDays(第几 * 7);
+                    var 周一 = Today.AddDays(-(((int)Today.DayOfWeek + 6) % 7));
+                    结果.Min = 周一.AddDays(第几 * 7);
                     结果.Max = 结果.Min.AddDays(7);
                     break;
                 case 时间段枚举.近一周:
@@ -53,17 +53,17 @@ public class 时间段 {
                 case 时间段枚举.本月:
                 case 时间段枚举.本季:
                 case 时间段枚举.本年:
-                    var Mon1st = Today.AddDays(1 - Today.Day);
+                    var 月初 = Today.AddDays(1 - Today.Day);
                     if (时间段 == 时间段枚举.本月) {
-                        结果.Min = Mon1st.AddMonths(第几);
+                        结果.Min = 月初.AddMonths(第几);
                         结果.Max = 结果.Min.AddMonths(1);
                     } else if (时间段 == 时间段枚举.本季) {
-                        var Mon0 = Mon1st.AddMonths(-((Today.Month - 1) % 3));
-                        结果.Min = Mon0.AddMonths(第几 * 3);
+                        var 季初 = 月初.AddMonths(-((Today.Month - 1) % 3));
+                        结果.Min = 季初.AddMonths(第几 * 3);
                         结果.Max = 结果.Min.AddMonths(3);
                     } else if (时间段 == 时间段枚举.本年) {
-                        var Mon0 = Mon1st.AddMonths(1 - Mon1st.Month);
-                        结果.Min = Mon0.AddYears(第几);
+                        var 年初 = 月初.AddMonths(1 - 月初.Month);
+                        结果.Min = 年初.AddYears(第几);
                         结果.Max = 结果.Min.AddYears(1);
                     }
                     break;
