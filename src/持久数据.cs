@@ -79,8 +79,7 @@ public class 持久数据 {
         int 长度;
 
         long Get(Byte[] 数据) {
-            var A = 0;
-            return A;
+            return 0;
         }
 
         class 位置索引 {
