@@ -84,7 +84,7 @@ public class 持久数据 {
 
         class 位置索引 {
             int 储存位置;
-            int 数据程度;
+            int 数据长度;
         }
     }
 
